@@ -1,0 +1,9 @@
+namespace Welbetor.IA.iPCS.Platform.View.Graphic.GenericName
+{
+    /// <summary>
+    /// The name element of a graphic page.
+    /// </summary>
+    public interface IGenericName
+    {
+    }
+}
