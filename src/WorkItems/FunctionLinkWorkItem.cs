@@ -23,9 +23,7 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.FunctionLink.Module.Common.Work
 
         protected FunctionLinkControl GetFunctionLinkControl(Panel graphicPage)
         {
-            FunctionLinkControl control = null;
-
-            control = FunctionLinkControl.GetFunctionLink(graphicPage) as FunctionLinkControl;
+            FunctionLinkControl control = FunctionLinkControl.GetFunctionLink(graphicPage);
             // When the attached property yields nothing, the page's direct children are searched
             // instead; only the first FunctionLinkControl found is used, and null is returned if
             // there is none.
