@@ -53,23 +53,23 @@ namespace Welbetor.IA.iPCS.Platform.View.Graphic.FunctionLink.Module.Common.Work
 
         protected IGenericName GetGenericName(Panel graphicPage)
         {
-            IGenericName genericname = null;
+            IGenericName genericName = null;
             foreach (var item in graphicPage.Children)
             {
                 if (item is IGenericName)
                 {
-                    genericname = item as IGenericName;
+                    genericName = item as IGenericName;
                     break;
                 }
             }
 
             // A missing component is only logged, and null is still passed on to the control.
-            if (genericname == null)
+            if (genericName == null)
             {
                 Logger.Instance.Debug("GenericName component is not found in the graphic page.");
             }
 
-            return genericname;
+            return genericName;
         }
     }
 }
